@@ -1,0 +1,113 @@
+using System;
+using System.Collections.Generic;
+using Core.Protobuf.Common;
+using ProtoBuf;
+
+namespace Core.Protobuf.Blotter
+{
+    /// <summary>
+    /// Used to carry over info when a following strategy (copying a strategy provider) has been removed
+    /// </summary>
+    [ProtoContract]
+    public class ProtoFollowingStrategyProviderRemovedItem : IExtensible, ILoggableProtoObject, IProtoMoneyDigits
+    {
+        #region Fields
+
+        /// <summary>
+        /// Same field numbers as the stopped and resumed messages; changing them breaks decoding by
+        /// other services.
+        /// </summary>
+        [ProtoMember(1, Name = "traderLogin", IsRequired = true)]
+        public long TraderLogin { get; set; }
+
+        [ProtoMember(2, Name = "environment", IsRequired = true)]
+        public string Environment { get; set; }
+
+        [ProtoMember(3, Name = "depositCurrency", IsRequired = true)]
+        public string DepositCurrency { get; set; }
+
+        [ProtoMember(4, Name = "strategyProviderId", IsRequired = true)]
+        public long StrategyProviderId { get; set; }
+
+        [ProtoMember(5, Name = "strategyProviderName", IsRequired = true)]
+        public string StrategyProviderName { get; set; }
+
+        [ProtoMember(6, Name = "investment", IsRequired = true)]
+        public ulong Investment { get; set; }
+
+        /// <summary>
+        /// Get-only and pre-created, so protobuf-net fills it in place; it is never null and may be
+        /// empty.
+        /// </summary>
+        [ProtoMember(7, Name = "roi")]
+        public List<ProtoTWRoi> Roi { get; } = new List<ProtoTWRoi>();
+
+        [ProtoMember(8, Name = "allTimeTWRoi", IsRequired = true)]
+        public long AllTimeTWRoi { get; set; }
+
+        [ProtoMember(9, Name = "strategyFollowerId", IsRequired = true)]
+        public long StrategyFollowerId { get; set; }
+
+        /// <summary>
+        /// Nullable backing keeps "unset" apart from 0 for serialization, though the getter returns
+        /// 0 in both cases.
+        /// </summary>
+        [ProtoMember(10, Name = "moneyDigits")]
+        public uint MoneyDigits
+        {
+            get => __pbn__MoneyDigits.GetValueOrDefault();
+            set => __pbn__MoneyDigits = value;
+        }
+
+        #endregion
+
+
+        #region Public methods
+
+        /// <summary>
+        /// MoneyDigits logs with its presence flag, so an unset value is marked rather than shown
+        /// as 0.
+        /// </summary>
+        public void Log(IProtoLogBuilder protoLogger)
+        {
+            protoLogger
+                .Property(TraderLogin, nameof(TraderLogin))
+                .Property(Environment, nameof(Environment))
+                .Property(DepositCurrency, nameof(DepositCurrency))
+                .Property(StrategyProviderId, nameof(StrategyProviderId))
+                .Property(StrategyProviderName, nameof(StrategyProviderName))
+                .Property(Investment, nameof(Investment))
+                .Property(MoneyDigits, ShouldSerializeMoneyDigits(), nameof(MoneyDigits))
+                .ListProperty(Roi, nameof(Roi), ListPropertyOptions.LogAll)
+                .Property(AllTimeTWRoi, nameof(AllTimeTWRoi))
+                .Property(StrategyFollowerId, nameof(StrategyFollowerId));
+        }
+
+        #endregion
+
+
+        #region Implementation of IExtensible
+
+        /// <summary>
+        /// Preserves unknown fields from newer senders when this message is forwarded.
+        /// </summary>
+        private IExtension __pbn__extensionData;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) => Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+
+        #endregion
+
+        #region Implementation of IProtoMoneyDigits
+
+        /// <summary>
+        /// protobuf-net uses this by name to skip MoneyDigits until a value has been assigned.
+        /// </summary>
+        public bool ShouldSerializeMoneyDigits() => __pbn__MoneyDigits != null;
+        /// <summary>
+        /// Clears the field to unset so it is omitted, rather than written as 0.
+        /// </summary>
+        public void ResetMoneyDigits() => __pbn__MoneyDigits = null;
+        private uint? __pbn__MoneyDigits;
+
+        #endregion
+    }
+}

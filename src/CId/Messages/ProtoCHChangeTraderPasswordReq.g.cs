@@ -1,0 +1,41 @@
+using Core.Protobuf.Common;
+using global::ProtoBuf;
+using System;
+using System.ComponentModel;
+
+namespace Core.Protobuf.CId.Messages
+{
+  [global::System.Serializable, ProtoContract()]
+  public partial class ProtoCHChangeTraderPasswordReq : global::ProtoBuf.IExtensible, IHasPayloadType, ILoggableProtoObject
+  {
+    private global::ProtoBuf.IExtension __pbn__extensionData;
+    TValue global::ProtoBuf.IExtensible.GetExtensionObject<TValue>(bool createIfMissing) => global::ProtoBuf.Extensible.GetExtensionObject<TValue>(ref __pbn__extensionData, createIfMissing);
+
+    private ProtoCHPayloadType? __pbn__PayloadType;
+    [global::ProtoBuf.ProtoMember(1, Name = @"payloadType")]
+    [global::System.ComponentModel.DefaultValue(ProtoCHPayloadType.CH_CHANGE_TRADER_PASSWORD_REQ)]
+    public ProtoCHPayloadType PayloadType
+    {
+      get => __pbn__PayloadType ?? ProtoCHPayloadType.CH_CHANGE_TRADER_PASSWORD_REQ;
+      set => __pbn__PayloadType = value;
+    }
+    public bool ShouldSerializePayloadType() => __pbn__PayloadType != null;
+    public void ResetPayloadType() => __pbn__PayloadType = null;
+
+    [global::ProtoBuf.ProtoMember(2, Name = @"ctidTraderAccountId", IsRequired = true)]
+    public long CtidTraderAccountId { get; set; }
+
+    [global::ProtoBuf.ProtoMember(5, Name = @"passwordHash", IsRequired = true)]
+    public string PasswordHash { get; set; }
+
+    uint IHasPayloadType.PayloadType => (uint)PayloadType;
+
+    public void Log(IProtoLogBuilder protoLogger)
+    {
+      protoLogger
+        .Property(CtidTraderAccountId, "CtidTraderAccountId")
+        .SecureProperty(PasswordHash, "PasswordHash")
+      ;
+    }
+  }
+}

@@ -1,0 +1,58 @@
+using System.ComponentModel;
+using ProtoBuf;
+using Core.Protobuf.Common;
+using Core.Protobuf.CId.Messages;
+
+namespace Core.Protobuf.CId.Messages;
+
+/// <summary>
+/// Broadcast after a hook changes; it mirrors the CRUD request layout with the same field numbers.
+/// </summary>
+[ProtoContract]
+public class ProtoCIDHookChangedEvent : IExtensible, IHasPayloadType, ILoggableProtoObject
+{
+    [ProtoMember(1, Name = @"payloadType")]
+    [DefaultValue(ProtoCHPayloadType.CH_MANAGER_HOOK_CHANGED_EVENT)]
+    public ProtoCHPayloadType PayloadType
+    {
+        // The unset tag resolves to the hook-changed event type.
+        get => __pbn__PayloadType ?? ProtoCHPayloadType.CH_MANAGER_HOOK_CHANGED_EVENT;
+        set => __pbn__PayloadType = value;
+    }
+    public bool ShouldSerializePayloadType() => __pbn__PayloadType != null;
+    public void ResetPayloadType() => __pbn__PayloadType = null;
+
+    /// <summary>
+    /// Required on the wire but null until assigned; it must be set before sending.
+    /// </summary>
+    [ProtoMember(3, Name = @"hook", IsRequired = true)]
+    public ProtoCIDHook Hook { get; set; }
+
+    /// <summary>
+    /// Defaults to PROTO_CREATE, so every other operation must be set explicitly.
+    /// </summary>
+    [ProtoMember(2, Name = @"operation", IsRequired = true)]
+    public ProtoCIDCrudOperation Operation { get; set; } = ProtoCIDCrudOperation.PROTO_CREATE;
+
+    #region IExtensible
+    private IExtension __pbn__extensionData;
+    private ProtoCHPayloadType? __pbn__PayloadType;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+           => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    #endregion
+
+    #region IHasPayloadType Members
+
+    uint IHasPayloadType.PayloadType => (uint)PayloadType;
+
+    #endregion
+
+    #region ILoggableProtoObject Members
+
+    public void Log(IProtoLogBuilder protoLogger)
+    {
+        protoLogger.Property(Hook, nameof(Hook))
+            .Property(Operation, nameof(Operation));
+    }
+    #endregion
+}

@@ -1,0 +1,36 @@
+namespace Core.Protobuf.CId.Messages;
+
+using ProtoBuf;
+using System.ComponentModel;
+
+/// <summary>
+/// Requests the manager's API application list; only the payload type, defaulting to
+/// CID_MANAGER_OPENAPI_APP_LIST_REQ.
+/// </summary>
+[ProtoContract()]
+public class ProtoCIDManagerOpenAPIAppListReq : Core.Protobuf.Common.IHasPayloadType, ProtoBuf.IExtensible
+{
+    private ProtoBuf.IExtension __pbn__extensionData;
+    [ProtoMember(1, Name = @"payloadType")]
+    [DefaultValue(ProtoCHPayloadType.CID_MANAGER_OPENAPI_APP_LIST_REQ)]
+    public ProtoCHPayloadType PayloadType
+    {
+        get => __pbn__PayloadType ?? ProtoCHPayloadType.CID_MANAGER_OPENAPI_APP_LIST_REQ;
+        set => __pbn__PayloadType = value;
+    }
+    /// <summary>
+    /// Serialized only after an explicit set, so the default code is not sent.
+    /// </summary>
+    public bool ShouldSerializePayloadType() => __pbn__PayloadType != null;
+    public void ResetPayloadType() => __pbn__PayloadType = null;
+    private ProtoCHPayloadType? __pbn__PayloadType;
+
+    /// <summary>
+    /// Checked cast throws if the enum value is negative.
+    /// </summary>
+    uint Core.Protobuf.Common.IHasPayloadType.PayloadType => checked((uint)PayloadType);
+
+    ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      => ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+
+}

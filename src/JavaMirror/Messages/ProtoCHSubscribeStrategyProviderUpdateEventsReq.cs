@@ -1,0 +1,59 @@
+using Core.Protobuf.Common;
+using ProtoBuf;
+using System.ComponentModel;
+
+namespace Core.Protobuf.JavaMirror.Messages
+{
+	/// <summary>
+	/// Subscribe request with no data fields; the payload type alone marks it.
+	/// </summary>
+	[ProtoContract]
+	public class ProtoCHSubscribeStrategyProviderUpdateEventsReq : IExtensible, IHasPayloadType
+	{
+		private IExtension __pbn__extensionData;
+
+		private ProtoCHPayloadType? __pbn__PayloadType;
+
+		[ProtoMember(1, Name = "payloadType", IsRequired = false)]
+		[DefaultValue(ProtoCHPayloadType.CH_SUBSCRIBE_STRATEGY_PROVIDER_UPDATE_EVENTS_REQ)]
+		public ProtoCHPayloadType PayloadType
+		{
+			// Defaults to CH_SUBSCRIBE_STRATEGY_PROVIDER_UPDATE_EVENTS_REQ when unset.
+			get
+			{
+				ProtoCHPayloadType? protoCHPayloadType = __pbn__PayloadType;
+
+				if (!protoCHPayloadType.HasValue)
+				{
+					return ProtoCHPayloadType.CH_SUBSCRIBE_STRATEGY_PROVIDER_UPDATE_EVENTS_REQ;
+				}
+
+				return protoCHPayloadType.GetValueOrDefault();
+			}
+			set
+			{
+				__pbn__PayloadType = value;
+			}
+		}
+
+		public bool ShouldSerializePayloadType()
+		{
+			return __pbn__PayloadType != null;
+		}
+
+		public void ResetPayloadType()
+		{
+			__pbn__PayloadType = null;
+		}
+
+		uint IHasPayloadType.PayloadType
+		{
+			get { return (uint)PayloadType; }
+		}
+
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,30 @@
+using Core.Protobuf.Common;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace Core.Protobuf.JavaMirror.Messages {
+  /// <summary>
+  /// Carries only its type code and no parameters. It is not loggable.
+  /// </summary>
+  [ProtoContract()]
+  public class ProtoCHSubscribeTradeSignalsReq : IExtensible , IHasPayloadType {
+    IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing); }
+    private IExtension __pbn__extensionData;
+    
+    [global::ProtoBuf.ProtoMember(1, Name="payloadType")]
+    [global::System.ComponentModel.DefaultValue(ProtoCHPayloadType.CH_SUBSCRIBE_TRADE_SIGNALS_REQ)]
+    public ProtoCHPayloadType PayloadType {
+      // Falls back to this message's own code, so an empty payload still decodes as this request
+      // type.
+      get { return __pbn__PayloadType ?? ProtoCHPayloadType.CH_SUBSCRIBE_TRADE_SIGNALS_REQ; }
+      set { __pbn__PayloadType = value; }
+    }
+    public bool ShouldSerializePayloadType() => __pbn__PayloadType != null;
+    public void ResetPayloadType() => __pbn__PayloadType = null;
+    private ProtoCHPayloadType? __pbn__PayloadType;
+    /// <summary>
+    /// The checked cast throws on a negative enum value instead of wrapping it.
+    /// </summary>
+    uint IHasPayloadType.PayloadType => checked((uint)this.PayloadType);
+  }
+}

@@ -1,0 +1,69 @@
+using ProtoBuf;
+using System.ComponentModel;
+using Core.Protobuf.Common;
+using ProtoBuf.Meta;
+
+namespace Core.Protobuf.JavaMirror.Messages
+{
+  /// <summary>
+  /// Request to unsubscribe from one trader's events; it has the same fields as the trader
+  /// subscribe request, and its Log is a public method rather than an explicit implementation.
+  /// </summary>
+  [global::ProtoBuf.ProtoContract()]
+  public class ProtoJMUnsubscribeTraderExecutionEventsReq : IExtensible, IHasPayloadType, ILoggableProtoObject
+  {
+    private IExtension __pbn__extensionData;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"payloadType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(ProtoCHPayloadType.JM_UNSUBSCRIBE_TRADER_EXECUTION_EVENTS_REQ)]
+    public ProtoCHPayloadType PayloadType
+    {
+      // Unset reads as this message's own payload type.
+      get { return __pbn__PayloadType ?? ProtoCHPayloadType.JM_UNSUBSCRIBE_TRADER_EXECUTION_EVENTS_REQ; }
+      
+      set { __pbn__PayloadType = value; }
+    }
+    
+    public bool ShouldSerializePayloadType()
+    {
+      return __pbn__PayloadType != null;
+    }
+    
+    public void ResetPayloadType()
+    {
+      __pbn__PayloadType = null;
+    }
+    
+    private ProtoCHPayloadType? __pbn__PayloadType;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"traderLogin", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public long TraderLogin { get; set; }
+    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"plantId", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public string PlantId { get; set; }
+
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"sharingCode", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue("")]
+    public string SharingCode
+    {
+      // Unset reads as "", and an explicitly set empty string is still serialized.
+      get { return __pbn__SharingCode ?? ""; }
+      set { __pbn__SharingCode = value; }
+    }
+    public bool ShouldSerializeSharingCode() => __pbn__SharingCode != null;
+    public void ResetSharingCode() => __pbn__SharingCode = null;
+
+    private string __pbn__SharingCode;
+
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+
+    uint IHasPayloadType.PayloadType => (uint)PayloadType;
+
+    public void Log(IProtoLogBuilder protoLogger)
+    {
+      // The sharing code goes through SecureProperty together with its presence flag; it is logged
+      // last here, unlike in the subscribe request.
+      protoLogger.Property(PlantId, nameof(PlantId))
+        .Property(TraderLogin, nameof(TraderLogin))
+        .SecureProperty(SharingCode, ShouldSerializeSharingCode(), nameof(SharingCode));
+    }
+  }
+}

@@ -1,0 +1,7 @@
+namespace Core.Protobuf.Server.Common
+{
+    public interface IProtoTraderAuthErrorResponse
+    {
+        ProtoResultCode ErrorCode { get; }
+    }
+}

@@ -1,0 +1,43 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics.CodeAnalysis;
+using ProtoBuf;
+using Core.Protobuf.Common;
+
+namespace Core.Protobuf.Server.Common
+{
+    /// <summary>
+    /// Delete event carrying only the identifier, since the removed asset class no longer has a
+    /// body to send.
+    /// </summary>
+    [ProtoContract()]
+    public class ProtoAssetClassDeletedEvent : IExtensible, IHasPayloadType, ILoggableProtoObject
+    {
+        private IExtension __pbn__extensionData;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+            => Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+
+        private ProtoCSPayloadType? __pbn__PayloadType;
+        [ProtoMember(1, Name = @"payloadType")]
+        [DefaultValue(ProtoCSPayloadType.PROTO_ASSET_CLASS_DELETED_EVENT)]
+        public ProtoCSPayloadType PayloadType
+        {
+            // Falls back to the deleted-event type when no payload type was set or received.
+            get => __pbn__PayloadType ?? ProtoCSPayloadType.PROTO_ASSET_CLASS_DELETED_EVENT;
+            set => __pbn__PayloadType = value;
+        }
+        public bool ShouldSerializePayloadType() => __pbn__PayloadType != null;
+        public void ResetPayloadType() => __pbn__PayloadType = null;
+
+        /// <summary>
+        /// Required: it is serialized even when it is zero.
+        /// </summary>
+        [ProtoMember(2, Name = @"assetClassId", IsRequired = true)]
+        public long AssetClassId { get; set; }
+
+        uint IHasPayloadType.PayloadType => checked((uint)PayloadType);
+
+        public void Log(IProtoLogBuilder protoLogger) => protoLogger
+            .Property(AssetClassId, "AssetClassId");
+    }
+}

@@ -1,0 +1,60 @@
+using Core.Protobuf.Common;
+using ProtoBuf;
+using System.ComponentModel;
+using System.Diagnostics;
+
+namespace Core.Protobuf.Server.Common
+{
+  /// <summary>
+  /// Announces a create, update or delete of a currency. It is sealed, unlike the other events
+  /// here.
+  /// </summary>
+  [ProtoContract]
+  [DebuggerDisplay("Currency:{Currency};Operation:{Operation};PayloadType:{PayloadType}")]
+  public sealed class ProtoCurrencyChangedEvent : IExtensible, ILoggableProtoObject, IHasPayloadType
+  {
+    private IExtension __pbn__extensionData;
+    private ProtoCSPayloadType? __pbn__PayloadType;
+
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) => Extensible.GetExtensionObject(ref this.__pbn__extensionData, createIfMissing);
+
+    [ProtoMember(1, Name = "payloadType")]
+    [DefaultValue(ProtoCSPayloadType.PROTO_CURRENCY_CHANGED_EVENT)]
+    public ProtoCSPayloadType PayloadType
+    {
+      // An unset type code reads as this event's code.
+      get => this.__pbn__PayloadType ?? ProtoCSPayloadType.PROTO_CURRENCY_CHANGED_EVENT;
+      set => this.__pbn__PayloadType = new ProtoCSPayloadType?(value);
+    }
+
+    /// <summary>
+    /// Field 1 is written only when set explicitly.
+    /// </summary>
+    public bool ShouldSerializePayloadType() => this.__pbn__PayloadType.HasValue;
+
+    public void ResetPayloadType() => this.__pbn__PayloadType = new ProtoCSPayloadType?();
+
+    [ProtoMember(2, Name = "currency", IsRequired = true)]
+    public ProtoCurrency Currency { get; set; }
+
+    /// <summary>
+    /// Required and defaulting to create, so an update or delete must set it or it is sent as a
+    /// create.
+    /// </summary>
+    [ProtoMember(3, Name = "operation", IsRequired = true)]
+    public ProtoCrudOperation Operation { get; set; } = ProtoCrudOperation.PROTO_CREATE;
+
+    /// <summary>
+    /// Implemented explicitly, so logging goes through the interface.
+    /// </summary>
+    void ILoggableProtoObject.Log(IProtoLogBuilder builder)
+    {
+      builder.Property(Currency, "Currency").Property(Operation, "Operation");
+    }
+
+    uint IHasPayloadType.PayloadType
+    {
+      get => (uint) this.PayloadType;
+    }
+  }
+}

@@ -1,0 +1,62 @@
+using ProtoBuf;
+using System.ComponentModel;
+using System.Diagnostics;
+using Core.Protobuf.Common;
+
+namespace Core.Protobuf.Server.Common
+{
+  [global::ProtoBuf.ProtoContract()]
+#if !NO_DEBUG_DISPLAY
+  [DebuggerDisplay("FromTimestamp:{FromTimestamp};PayloadType:{PayloadType};PositionId:{PositionId};ToTimestamp:{ToTimestamp}")]
+#endif
+  public partial class ProtoDealListByPositionIdReq: global::ProtoBuf.IExtensible, ILoggableProtoObject, IHasPayloadType
+  {
+    private global::ProtoBuf.IExtension __pbn__extensionData;
+    private ProtoCSPayloadType? __pbn__PayloadType;
+
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      => ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+    [global::ProtoBuf.ProtoMember(1, Name = @"payloadType")]
+    [global::System.ComponentModel.DefaultValue(ProtoCSPayloadType.PROTO_DEAL_LIST_BY_POSITION_ID_REQ)]
+    public ProtoCSPayloadType PayloadType
+    {
+      get => __pbn__PayloadType ?? ProtoCSPayloadType.PROTO_DEAL_LIST_BY_POSITION_ID_REQ;
+      set => __pbn__PayloadType = value;
+    }
+
+    public bool ShouldSerializePayloadType() => __pbn__PayloadType != null;
+
+    public void ResetPayloadType()
+      => __pbn__PayloadType = null;
+
+    [global::ProtoBuf.ProtoMember(2, Name = @"positionId", IsRequired = true)]
+    public long PositionId
+    {
+      get;
+      set;
+    }
+
+    [global::ProtoBuf.ProtoMember(3, Name = @"fromTimestamp", IsRequired = true)]
+    public long FromTimestamp
+    {
+      get;
+      set;
+    }
+
+    [global::ProtoBuf.ProtoMember(4, Name = @"toTimestamp", IsRequired = true)]
+    public long ToTimestamp
+    {
+      get;
+      set;
+    }
+
+    void ILoggableProtoObject.Log(IProtoLogBuilder builder) {
+      builder
+        .TimestampProperty(FromTimestamp, "FromTimestamp")
+        .Property(PositionId, "PositionId")
+        .TimestampProperty(ToTimestamp, "ToTimestamp");
+    }
+
+    uint IHasPayloadType.PayloadType => (uint)this.PayloadType;
+  }
+}

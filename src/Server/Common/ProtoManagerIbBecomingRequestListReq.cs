@@ -1,0 +1,62 @@
+using Core.Protobuf.Common;
+using ProtoBuf;
+using System.ComponentModel;
+
+namespace Core.Protobuf.Server.Common
+{
+	/// <summary>
+	/// Manager's query for pending introducing-broker requests; it has no filters.
+	/// </summary>
+	[ProtoContract]
+	public class ProtoManagerIbBecomingRequestListReq : IExtensible, IHasPayloadType
+	{
+		private IExtension __pbn__extensionData;
+
+		private ProtoCSPayloadType? __pbn__PayloadType;
+
+		/// <summary>
+		/// Unset reads as the list-request type; only an explicit value is written.
+		/// </summary>
+		[ProtoMember(1, Name = "payloadType")]
+		[DefaultValue(ProtoCSPayloadType.PROTO_MANAGER_IB_BECOMING_REQUEST_LIST_REQ)]
+		public ProtoCSPayloadType PayloadType
+		{
+			get
+			{
+				ProtoCSPayloadType? obj = __pbn__PayloadType;
+				if (!obj.HasValue)
+				{
+					return ProtoCSPayloadType.PROTO_MANAGER_IB_BECOMING_REQUEST_LIST_REQ;
+				}
+				return obj.GetValueOrDefault();
+			}
+			set
+			{
+				__pbn__PayloadType = value;
+			}
+		}
+
+		public bool ShouldSerializePayloadType()
+		{
+			return __pbn__PayloadType.HasValue;
+		}
+
+		public void ResetPayloadType()
+		{
+			__pbn__PayloadType = null;
+		}
+
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+		}
+
+		uint IHasPayloadType.PayloadType
+		{
+			get
+			{
+				return checked((uint)PayloadType);
+			}
+		}
+	}
+}

@@ -1,0 +1,31 @@
+using Core.Protobuf.Common;
+using ProtoBuf;
+
+namespace Core.Protobuf.Server.Common
+{
+    /// <summary>
+    /// Request to pay introducing-broker commissions. It carries no parameters, only its payload
+    /// type.
+    /// </summary>
+    [ProtoContract]
+    public class ProtoPayIbCommissionsReq : IExtensible, IHasPayloadType
+    {
+        [ProtoMember(1, Name = @"payloadType")]
+        [System.ComponentModel.DefaultValue(ProtoCSPayloadType.PROTO_PAY_IB_COMMISSIONS_REQ)]
+        public ProtoCSPayloadType PayloadType
+        {
+            // If the payload type is unset, this reads as the pay-commissions request type.
+            get => __pbn__PayloadType ?? ProtoCSPayloadType.PROTO_PAY_IB_COMMISSIONS_REQ;
+            set => __pbn__PayloadType = value;
+        }
+
+        public bool ShouldSerializePayloadType() => __pbn__PayloadType != null;
+        public void ResetPayloadType() => __pbn__PayloadType = null;
+        private ProtoCSPayloadType? __pbn__PayloadType;
+
+        private IExtension __pbn__extensionData;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) => Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+
+        uint IHasPayloadType.PayloadType => (uint)PayloadType;
+    }
+}

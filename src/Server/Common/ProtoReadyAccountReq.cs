@@ -1,0 +1,35 @@
+using ProtoBuf;
+
+namespace Core.Protobuf.Server.Common
+{
+    /// <summary>
+    /// Account-ready request that carries only its payload type, and it is not loggable.
+    /// </summary>
+    [ProtoContract()]
+    public class ProtoReadyAccountReq : IExtensible, global::Core.Protobuf.Common.IHasPayloadType
+    {
+        private global::ProtoBuf.IExtension extensionObject;
+
+        global::ProtoBuf.IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        }
+
+        [global::ProtoBuf.ProtoMember(1, Name = "payloadType", IsRequired = false)]
+        [global::System.ComponentModel.DefaultValue(ProtoCSPayloadType.PROTO_READY_ACCOUNT_REQ)]
+        public ProtoCSPayloadType PayloadType
+        {
+            // Falls back to this message's own type when field 1 was never set or received.
+            get { return __pbn__PayloadType ?? ProtoCSPayloadType.PROTO_READY_ACCOUNT_REQ; }
+            set { __pbn__PayloadType = value; }
+        }
+        public bool ShouldSerializePayloadType() { return __pbn__PayloadType != null; }
+        public void ResetPayloadType() { __pbn__PayloadType = null; }
+        private ProtoCSPayloadType? __pbn__PayloadType;
+
+        /// <summary>
+        /// checked cast throws OverflowException for a negative enum value.
+        /// </summary>
+        uint global::Core.Protobuf.Common.IHasPayloadType.PayloadType => checked((uint)PayloadType);
+    }
+}

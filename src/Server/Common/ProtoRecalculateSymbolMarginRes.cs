@@ -1,0 +1,39 @@
+using Core.Protobuf.Common;
+using ProtoBuf;
+using System.ComponentModel;
+
+namespace Core.Protobuf.Server.Common
+{
+    /// <summary>
+    /// Empty acknowledgement carrying only its payload type.
+    /// </summary>
+    [ProtoContract()]
+    public class ProtoRecalculateSymbolMarginRes : IExtensible, IHasPayloadType
+    {
+        private IExtension __pbn__extensionData;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+          => Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+
+        /// <summary>
+        /// Unset payload type reads as the response default and is omitted from the wire.
+        /// </summary>
+        private ProtoCSPayloadType? __pbn__PayloadType;
+
+        [ProtoMember(1, Name = @"payloadType")]
+        [DefaultValue(ProtoCSPayloadType.PROTO_RECALCULATE_SYMBOL_MARGIN_RES)]
+        public ProtoCSPayloadType PayloadType
+        {
+            get => __pbn__PayloadType ?? ProtoCSPayloadType.PROTO_RECALCULATE_SYMBOL_MARGIN_RES;
+            set => __pbn__PayloadType = value;
+        }
+
+        public bool ShouldSerializePayloadType() => __pbn__PayloadType != null;
+
+        public void ResetPayloadType() => __pbn__PayloadType = null;
+
+        /// <summary>
+        /// Checked conversion throws on a negative enum value.
+        /// </summary>
+        uint IHasPayloadType.PayloadType => checked((uint)PayloadType);
+    }
+}

@@ -1,0 +1,14 @@
+namespace Core.Protobuf.Server.Common
+{
+	/// <summary>
+	/// Event carrying a changed symbol.
+	/// </summary>
+	public class ProtoSymbolChangedEvent
+	{
+		public ProtoSymbol Symbol
+		{
+			get;
+			set;
+		}
+	}
+}
