@@ -1,5 +1,3 @@
-using Core.Protobuf.DriverApi;
-
 namespace Core.Protobuf.Common.Extensions
 {
     /// <summary>

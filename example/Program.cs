@@ -1,0 +1,61 @@
+using System;
+using System.IO;
+using Core.Protobuf.Blotter;
+using Core.Protobuf.Common;
+using ProtoBuf;
+
+namespace Core.Protobuf.Example
+{
+    /// <summary>
+    /// Frames one message of each family, decodes each frame as a caller does, by trying the map
+    /// modules in turn, and prints the decoded message's log line.
+    /// </summary>
+    public static class Program
+    {
+        private static readonly IProtobufTypesMapModule[] Modules =
+        {
+            new CommonMessagesMapModule(),
+            new BlotterMessagesMapModule(),
+        };
+
+        public static void Main()
+        {
+            var filterUpdate = new ProtoBlotterFilterUpdateReq { Filter = new ProtoBlotterFilter(), BrokerNameForSignalData = "Demo Broker" };
+            filterUpdate.Filter.Assets.AddRange(new[] { "EURUSD", "XAUUSD" });
+
+            IHasPayloadType[] messages =
+            {
+                new ProtoPingReq { Timestamp = 1700000000000 },
+                filterUpdate,
+            };
+            foreach (var message in messages)
+            {
+                var decoded = Decode(Frame(message, "example-" + message.PayloadType));
+                Console.WriteLine(new ProtoLogBuilder().Build((ILoggableProtoObject)decoded));
+            }
+        }
+
+        private static byte[] Frame(IHasPayloadType message, string clientMsgId)
+        {
+            var payload = new MemoryStream();
+            Serializer.NonGeneric.Serialize(payload, message);
+            var frame = new MemoryStream();
+            Serializer.Serialize(frame, new ProtoMessage { PayloadType = message.PayloadType, Payload = payload.ToArray(), ClientMsgId = clientMsgId });
+            return frame.ToArray();
+        }
+
+        private static object Decode(byte[] frame)
+        {
+            var envelope = Serializer.Deserialize<ProtoMessage>(new MemoryStream(frame));
+            foreach (var module in Modules)
+            {
+                var type = module.TryGetProtoTypeFor(envelope.PayloadType);
+                if (type != null)
+                {
+                    return Serializer.NonGeneric.Deserialize(type, new MemoryStream(envelope.Payload));
+                }
+            }
+            throw new InvalidDataException("No map module knows payload type " + envelope.PayloadType);
+        }
+    }
+}
