@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using Core.Protobuf.Blotter;
 using Core.Protobuf.Common;
+using Core.Protobuf.Server.Common;
 using ProtoBuf;
 
 namespace Core.Protobuf.Example
@@ -33,6 +34,13 @@ namespace Core.Protobuf.Example
                 var decoded = Decode(Frame(message, "example-" + message.PayloadType));
                 Console.WriteLine(new ProtoLogBuilder().Build((ILoggableProtoObject)decoded));
             }
+
+            // Server messages have no map module: a caller reads them back by their class.
+            var execution = new ProtoExecutionEvent { ExecutionType = ProtoExecutionType.ORDER_FILLED, Order = new ProtoOrder { ExecutedVolume = 100000, UtcLastUpdateTimestamp = 1700000000000 } };
+            var payload = new MemoryStream();
+            Serializer.Serialize(payload, execution);
+            var readBack = Serializer.Deserialize<ProtoExecutionEvent>(new MemoryStream(payload.ToArray()));
+            Console.WriteLine(new ProtoLogBuilder().Build(readBack) + " updated " + readBack.GetUpdateTimeAsString());
         }
 
         private static byte[] Frame(IHasPayloadType message, string clientMsgId)

@@ -1,7 +1,5 @@
 using System.ComponentModel;
-using Core.Protobuf.Client.Enums;
 using Core.Protobuf.Common;
-using Core.Protobuf.Interfaces;
 using ProtoBuf;
 
 namespace Core.Protobuf.Server.Common;

@@ -1,5 +1,4 @@
 using Core.Protobuf.Common;
-using Core.Protobuf.Server.Structs;
 using ProtoBuf;
 using System;
 using System.CodeDom.Compiler;

@@ -3,7 +3,6 @@ using Core.Protobuf.Common;
 using System.ComponentModel;
 using System.Diagnostics;
 using Core.Protobuf.Server.Interfaces;
-using Core.Protobuf.Common.Serializers;
 
 namespace Core.Protobuf.Server.Common
 {

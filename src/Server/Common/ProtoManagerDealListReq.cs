@@ -2,7 +2,6 @@ using System.Diagnostics;
 using System.ComponentModel;
 using ProtoBuf;
 using Core.Protobuf.Common;
-using Core.Protobuf.Common.Serializers;
 using Core.Protobuf.Server.Interfaces;
 
 namespace Core.Protobuf.Server.Common

@@ -12,7 +12,7 @@ namespace Core.Protobuf.Server.Common
             => global::ProtoBuf.Extensible.GetExtensionObject(ref this.__pbn__extensionData, createIfMissing);
 
 
-        private global::ProtoCSPayloadType? __pbn__PayloadType;
+        private ProtoCSPayloadType? __pbn__PayloadType;
         [global::ProtoBuf.ProtoMember(1, Name=@"payloadType")]
         [global::System.ComponentModel.DefaultValue(ProtoCSPayloadType.PROTO_SUBSCRIBE_DEPTH_QUOTES_REQ)]
         public ProtoCSPayloadType PayloadType

@@ -15,7 +15,7 @@ namespace Core.Protobuf.Server.Common
         /// <summary>
         /// Null falls back to the reply's own code and is then left off the wire.
         /// </summary>
-        private global::ProtoCSPayloadType? __pbn__PayloadType;
+        private ProtoCSPayloadType? __pbn__PayloadType;
         [global::ProtoBuf.ProtoMember(1, Name=@"payloadType")]
         [global::System.ComponentModel.DefaultValue(ProtoCSPayloadType.PROTO_SUBSCRIBE_DEPTH_QUOTES_RES)]
         public ProtoCSPayloadType PayloadType 

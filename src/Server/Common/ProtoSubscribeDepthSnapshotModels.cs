@@ -14,7 +14,7 @@ namespace Core.Protobuf.Server.Common
         /// Null falls back to the snapshot request code, so a new instance sends no field 1 yet
         /// still reports its type.
         /// </summary>
-        private global::ProtoCSPayloadType? __pbn__PayloadType;
+        private ProtoCSPayloadType? __pbn__PayloadType;
         [global::ProtoBuf.ProtoMember(1, Name=@"payloadType")]
         [global::System.ComponentModel.DefaultValue(ProtoCSPayloadType.PROTO_SUBSCRIBE_DEPTH_SNAPSHOT_REQ)]
         public ProtoCSPayloadType PayloadType 
@@ -54,7 +54,7 @@ namespace Core.Protobuf.Server.Common
         /// <summary>
         /// Null falls back to this reply's code and is left off the wire until explicitly set.
         /// </summary>
-        private global::ProtoCSPayloadType? __pbn__PayloadType;
+        private ProtoCSPayloadType? __pbn__PayloadType;
         [global::ProtoBuf.ProtoMember(1, Name=@"payloadType")]
         [global::System.ComponentModel.DefaultValue(ProtoCSPayloadType.PROTO_SUBSCRIBE_DEPTH_SNAPSHOT_RES)]
         public ProtoCSPayloadType PayloadType 
@@ -86,7 +86,7 @@ namespace Core.Protobuf.Server.Common
         /// <summary>
         /// Null falls back to the unsubscribe snapshot code.
         /// </summary>
-        private global::ProtoCSPayloadType? __pbn__PayloadType;
+        private ProtoCSPayloadType? __pbn__PayloadType;
         [global::ProtoBuf.ProtoMember(1, Name=@"payloadType")]
         [global::System.ComponentModel.DefaultValue(ProtoCSPayloadType.PROTO_UNSUBSCRIBE_DEPTH_SNAPSHOT_REQ)]
         public ProtoCSPayloadType PayloadType 

@@ -16,7 +16,7 @@ namespace Core.Protobuf.Server.Common
         /// Null means the type code was never set or read, so the getter falls back to this
         /// message's own code and nothing is written.
         /// </summary>
-        private global::ProtoCSPayloadType? __pbn__PayloadType;
+        private ProtoCSPayloadType? __pbn__PayloadType;
         [global::ProtoBuf.ProtoMember(1, Name=@"payloadType")]
         [global::System.ComponentModel.DefaultValue(ProtoCSPayloadType.PROTO_SUBSCRIBE_SPOT_QUOTES_REQ)]
         public ProtoCSPayloadType PayloadType

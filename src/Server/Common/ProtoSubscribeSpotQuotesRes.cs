@@ -14,7 +14,7 @@ namespace Core.Protobuf.Server.Common
         /// Null falls back to this reply's own code, so a new instance already knows its type
         /// without setting it.
         /// </summary>
-        private global::ProtoCSPayloadType? __pbn__PayloadType;
+        private ProtoCSPayloadType? __pbn__PayloadType;
         [global::ProtoBuf.ProtoMember(1, Name = @"payloadType")]
         [global::System.ComponentModel.DefaultValue(ProtoCSPayloadType.PROTO_SUBSCRIBE_SPOT_QUOTES_RES)]
         public ProtoCSPayloadType PayloadType

@@ -12,7 +12,7 @@ namespace Core.Protobuf.Server.Common
         /// <summary>
         /// Null falls back to this reply's code and is not serialized.
         /// </summary>
-        private global::ProtoCSPayloadType? __pbn__PayloadType;
+        private ProtoCSPayloadType? __pbn__PayloadType;
         [global::ProtoBuf.ProtoMember(1, Name=@"payloadType")]
         [global::System.ComponentModel.DefaultValue(ProtoCSPayloadType.PROTO_SUBSCRIBE_SPOT_TIMESTAMP_RES)]
         public ProtoCSPayloadType PayloadType

@@ -1,6 +1,5 @@
 using Core.Protobuf.Common;
 using Core.Protobuf.Server.Interfaces;
-using Core.Protobuf.Server.Structs;
 using ProtoBuf;
 using System.CodeDom.Compiler;
 using System.ComponentModel;

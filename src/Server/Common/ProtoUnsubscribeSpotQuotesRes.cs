@@ -14,7 +14,7 @@ namespace Core.Protobuf.Server.Common
         /// Null falls back to the reply code and is not written, since ShouldSerializePayloadType
         /// returns false.
         /// </summary>
-        private global::ProtoCSPayloadType? __pbn__PayloadType;
+        private ProtoCSPayloadType? __pbn__PayloadType;
         [global::ProtoBuf.ProtoMember(1, Name = @"payloadType")]
         [global::System.ComponentModel.DefaultValue(ProtoCSPayloadType.PROTO_UNSUBSCRIBE_SPOT_QUOTES_RES)]
         public ProtoCSPayloadType PayloadType

@@ -1,8 +1,6 @@
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
-using Core.Protobuf.Client.Enums;
 using Core.Protobuf.Common;
-using Core.Protobuf.Interfaces;
 using ProtoBuf;
 
 namespace Core.Protobuf.Server.Common;
