@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using Core.Protobuf.Blotter;
+using Core.Protobuf.CId.Messages;
 using Core.Protobuf.Common;
 using Core.Protobuf.Server.Common;
 using ProtoBuf;
@@ -17,6 +18,8 @@ namespace Core.Protobuf.Example
         {
             new CommonMessagesMapModule(),
             new BlotterMessagesMapModule(),
+            new CIDMessagesMapModule(),
+            new HubCloudMessagesMapModule(),
         };
 
         public static void Main()
@@ -28,6 +31,8 @@ namespace Core.Protobuf.Example
             {
                 new ProtoPingReq { Timestamp = 1700000000000 },
                 filterUpdate,
+                new ProtoCHAppendPreferenceReq { Name = "layout", Value = "dark" },
+                new ProtoHubCloudGetReq { Key = "watchlist-1" },
             };
             foreach (var message in messages)
             {

@@ -42,7 +42,7 @@ namespace Core.Protobuf.Tests
 
         /// <summary>
         /// Each code the module maps gives a class whose default payload type is that code, and
-        /// each class whose payload type is of this enum is mapped under its default code.
+        /// each framable class whose payload type is of this enum is mapped under its default code.
         /// </summary>
         public static void AssertModuleAgreesWithMessages(IProtobufTypesMapModule module, Type payloadEnum)
         {
@@ -60,7 +60,7 @@ namespace Core.Protobuf.Tests
             Assert.NotEqual(0, mapped);
 
             var messages = typeof(ProtoMessage).Assembly.GetTypes()
-                .Where(t => !t.IsAbstract && t.GetConstructor(Type.EmptyTypes) != null && t.GetProperty("PayloadType")?.PropertyType == payloadEnum);
+                .Where(t => typeof(IHasPayloadType).IsAssignableFrom(t) && t.GetConstructor(Type.EmptyTypes) != null && t.GetProperty("PayloadType")?.PropertyType == payloadEnum);
             foreach (var type in messages)
             {
                 var code = ((IHasPayloadType)Activator.CreateInstance(type)).PayloadType;

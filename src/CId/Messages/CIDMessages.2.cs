@@ -7,6 +7,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
+using Core.Protobuf.Server.Common;
 
 namespace Core.Protobuf.CId.Messages
 {

@@ -9,7 +9,7 @@ namespace Core.Protobuf.CId.Messages
   public partial class ProtoCHChangeTraderPasswordReq : global::ProtoBuf.IExtensible, IHasPayloadType, ILoggableProtoObject
   {
     private global::ProtoBuf.IExtension __pbn__extensionData;
-    TValue global::ProtoBuf.IExtensible.GetExtensionObject<TValue>(bool createIfMissing) => global::ProtoBuf.Extensible.GetExtensionObject<TValue>(ref __pbn__extensionData, createIfMissing);
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
 
     private ProtoCHPayloadType? __pbn__PayloadType;
     [global::ProtoBuf.ProtoMember(1, Name = @"payloadType")]

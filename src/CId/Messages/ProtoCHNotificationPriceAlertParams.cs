@@ -1,5 +1,6 @@
 using System.ComponentModel;
 using Core.Protobuf.Common;
+using Core.Protobuf.Server.Common;
 using ProtoBuf;
 
 namespace Core.Protobuf.CId.Messages

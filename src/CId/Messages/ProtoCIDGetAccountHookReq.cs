@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using Core.Protobuf.Common;
-using Core.Protobuf.Messages;
 using ProtoBuf;
 
 namespace Core.Protobuf.CId.Messages;

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using Core.Protobuf.Common;
-using Core.Protobuf.Messages;
 using ProtoBuf;
 
 namespace Core.Protobuf.CId.Messages;
