@@ -3,6 +3,7 @@ using System.IO;
 using Core.Protobuf.Blotter;
 using Core.Protobuf.CId.Messages;
 using Core.Protobuf.Common;
+using Core.Protobuf.JavaMirror.Messages;
 using Core.Protobuf.Server.Common;
 using ProtoBuf;
 
@@ -20,6 +21,7 @@ namespace Core.Protobuf.Example
             new BlotterMessagesMapModule(),
             new CIDMessagesMapModule(),
             new HubCloudMessagesMapModule(),
+            new JMMessagesMapModule(),
         };
 
         public static void Main()
@@ -33,6 +35,7 @@ namespace Core.Protobuf.Example
                 filterUpdate,
                 new ProtoCHAppendPreferenceReq { Name = "layout", Value = "dark" },
                 new ProtoHubCloudGetReq { Key = "watchlist-1" },
+                new ProtoCHDeleteStrategyProviderReq { StrategyProviderId = 77 },
             };
             foreach (var message in messages)
             {

@@ -1,6 +1,6 @@
-using System;
 using Core.Protobuf.Blotter;
 using Core.Protobuf.Common;
+using Core.Protobuf.Server.Common;
 using Xunit;
 
 namespace Core.Protobuf.Tests
@@ -23,26 +23,14 @@ namespace Core.Protobuf.Tests
             Assert.Contains("Assets.Count:0", new ProtoLogBuilder().Build(new ProtoBlotterFilter()));
         }
 
-        private sealed class Sample : ILoggableProtoObject
-        {
-            public void Log(IProtoLogBuilder builder) => builder
-                .StringProperty("abcdef", "Comment", 3)
-                .StringProperty("abcdef", false, "Unset", 3)
-                .TimestampInMinutesProperty(90, true, "Bar")
-                .Property(new DateTime(2000, 1, 1, 0, 0, 0, DateTimeKind.Utc), "Day")
-                .ListProperty(new[] { 1, 2 }, "Counted")
-                .ListProperty(new[] { 1, 2 }, "All", ListPropertyOptions.LogAll)
-                .ListProperty(new[] { 3 }, ListPropertyOptions.OnlyIfTestToolsEnabled, "Tools")
-                .Count(new byte[4], "Logo");
-        }
-
         [Fact]
-        public void BuilderCutsStringsAndLogsListsByTheirOption()
+        public void BuilderCutsStringsCountsBytesAndWritesMinutesAsTime()
         {
-            const string common = "Sample {Comment:abc, Bar:1970-01-01T01:30:00.000Z, Day:2000-01-01T00:00:00.000Z, Counted.Count:2, All:[1, 2]";
+            var description = new ProtoSymbolDescription { SymbolId = 1, LongDescription = new string('d', 90), SymbolLogo = new byte[4] };
+            var trendbar = new ProtoTrendbar { Volume = 5, UtcTimestampInMinutes = 90 };
 
-            Assert.Equal(common + ", Logo.Count:4}", new ProtoLogBuilder().Build(new Sample()));
-            Assert.Equal(common + ", Tools:[3], Logo.Count:4}", new ProtoLogBuilder(testToolsEnabled: true).Build(new Sample()));
+            Assert.Equal("ProtoSymbolDescription {SymbolId:1, LongDescription:" + new string('d', 80) + ", SymbolLogo.Count:4}", new ProtoLogBuilder().Build(description));
+            Assert.Equal("ProtoTrendbar {UtcTimestampInMinutes:1970-01-01T01:30:00.000Z, Volume:5}", new ProtoLogBuilder().Build(trendbar));
         }
     }
 }

@@ -24,9 +24,9 @@ namespace Core.Protobuf.JavaMirror.Messages
         /// Null means the payload type was never set; the getter then reports this message's own
         /// type, and the field is not written.
         /// </summary>
-        private global::Core.Protobuf.JavaMirror.ProtoCHPayloadType? __pbn__PayloadType;
+        private global::Core.Protobuf.JavaMirror.Messages.ProtoCHPayloadType? __pbn__PayloadType;
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"payloadType")]
-        [global::System.ComponentModel.DefaultValue(global::Core.Protobuf.JavaMirror.ProtoCHPayloadType.CH_CREATE_STRATEGY_FOLLOWER_REQ)]
+        [global::System.ComponentModel.DefaultValue(global::Core.Protobuf.JavaMirror.Messages.ProtoCHPayloadType.CH_CREATE_STRATEGY_FOLLOWER_REQ)]
         public ProtoCHPayloadType PayloadType
         {
             get { return __pbn__PayloadType ?? ProtoCHPayloadType.CH_CREATE_STRATEGY_FOLLOWER_REQ; }

@@ -19,9 +19,9 @@ namespace Core.Protobuf.JavaMirror.Messages
         /// When unset, the getter reports this message's own response type, and nothing is written
         /// for field 1.
         /// </summary>
-        private global::Core.Protobuf.JavaMirror.ProtoCHPayloadType? __pbn__PayloadType;
+        private global::Core.Protobuf.JavaMirror.Messages.ProtoCHPayloadType? __pbn__PayloadType;
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"payloadType")]
-        [global::System.ComponentModel.DefaultValue(global::Core.Protobuf.JavaMirror.ProtoCHPayloadType.CH_CREATE_STRATEGY_FOLLOWER_RES)]
+        [global::System.ComponentModel.DefaultValue(global::Core.Protobuf.JavaMirror.Messages.ProtoCHPayloadType.CH_CREATE_STRATEGY_FOLLOWER_RES)]
         public ProtoCHPayloadType PayloadType
         {
             get { return __pbn__PayloadType ?? ProtoCHPayloadType.CH_CREATE_STRATEGY_FOLLOWER_RES; }

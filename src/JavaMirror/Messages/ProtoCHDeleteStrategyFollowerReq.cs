@@ -18,9 +18,9 @@ namespace Core.Protobuf.JavaMirror.Messages
         /// <summary>
         /// When unset, the getter reports the delete request type, and field 1 is not written.
         /// </summary>
-        private global::Core.Protobuf.JavaMirror.ProtoCHPayloadType? __pbn__PayloadType;
+        private global::Core.Protobuf.JavaMirror.Messages.ProtoCHPayloadType? __pbn__PayloadType;
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"payloadType")]
-        [global::System.ComponentModel.DefaultValue(global::Core.Protobuf.JavaMirror.ProtoCHPayloadType.CH_DELETE_STRATEGY_FOLLOWER_REQ)]
+        [global::System.ComponentModel.DefaultValue(global::Core.Protobuf.JavaMirror.Messages.ProtoCHPayloadType.CH_DELETE_STRATEGY_FOLLOWER_REQ)]
         public ProtoCHPayloadType PayloadType
         {
             get { return __pbn__PayloadType ?? ProtoCHPayloadType.CH_DELETE_STRATEGY_FOLLOWER_REQ; }

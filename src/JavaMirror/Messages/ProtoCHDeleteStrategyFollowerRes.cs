@@ -20,9 +20,9 @@ namespace Core.Protobuf.JavaMirror.Messages
         /// When unset, the getter reports the delete response type; field 1 is then omitted, and
         /// the message may encode to zero bytes.
         /// </summary>
-        private global::Core.Protobuf.JavaMirror.ProtoCHPayloadType? __pbn__PayloadType;
+        private global::Core.Protobuf.JavaMirror.Messages.ProtoCHPayloadType? __pbn__PayloadType;
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"payloadType")]
-        [global::System.ComponentModel.DefaultValue(global::Core.Protobuf.JavaMirror.ProtoCHPayloadType.CH_DELETE_STRATEGY_FOLLOWER_RES)]
+        [global::System.ComponentModel.DefaultValue(global::Core.Protobuf.JavaMirror.Messages.ProtoCHPayloadType.CH_DELETE_STRATEGY_FOLLOWER_RES)]
         public ProtoCHPayloadType PayloadType
         {
             get { return __pbn__PayloadType ?? ProtoCHPayloadType.CH_DELETE_STRATEGY_FOLLOWER_RES; }

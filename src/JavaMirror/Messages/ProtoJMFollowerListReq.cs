@@ -17,9 +17,9 @@ namespace Core.Protobuf.JavaMirror.Messages
         /// When unset, the getter reports the list-request type; setting it makes field 1 appear on
         /// the wire.
         /// </summary>
-        private global::Core.Protobuf.JavaMirror.ProtoCHPayloadType? __pbn__PayloadType;
+        private global::Core.Protobuf.JavaMirror.Messages.ProtoCHPayloadType? __pbn__PayloadType;
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"payloadType")]
-        [global::System.ComponentModel.DefaultValue(global::Core.Protobuf.JavaMirror.ProtoCHPayloadType.JM_FOLLOWER_LIST_REQ)]
+        [global::System.ComponentModel.DefaultValue(global::Core.Protobuf.JavaMirror.Messages.ProtoCHPayloadType.JM_FOLLOWER_LIST_REQ)]
         public ProtoCHPayloadType PayloadType
         {
             get { return __pbn__PayloadType ?? ProtoCHPayloadType.JM_FOLLOWER_LIST_REQ; }

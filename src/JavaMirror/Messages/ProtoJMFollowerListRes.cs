@@ -26,9 +26,9 @@ namespace Core.Protobuf.JavaMirror.Messages
         /// Field 1 is declared after field 2 here; the tag numbers, not the order of declaration,
         /// fix the wire layout.
         /// </summary>
-        private global::Core.Protobuf.JavaMirror.ProtoCHPayloadType? __pbn__PayloadType;
+        private global::Core.Protobuf.JavaMirror.Messages.ProtoCHPayloadType? __pbn__PayloadType;
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"payloadType")]
-        [global::System.ComponentModel.DefaultValue(global::Core.Protobuf.JavaMirror.ProtoCHPayloadType.JM_FOLLOWER_LIST_RES)]
+        [global::System.ComponentModel.DefaultValue(global::Core.Protobuf.JavaMirror.Messages.ProtoCHPayloadType.JM_FOLLOWER_LIST_RES)]
         public ProtoCHPayloadType PayloadType
         {
             get { return __pbn__PayloadType ?? ProtoCHPayloadType.JM_FOLLOWER_LIST_RES; }

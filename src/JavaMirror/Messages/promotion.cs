@@ -2,11 +2,9 @@ namespace Core.Protobuf.JavaMirror.Messages
 {
   using global::System;
   using global::System.Collections.Generic;
-  using pbc = global::ProtoBuf.Constants;
   using pb = global::ProtoBuf;
   using global::Core.Protobuf;
   using global::Core.Protobuf.Common;
-  using global::Core.Protobuf.Common.Logging;
 
 
   [global::ProtoBuf.ProtoContract()]
