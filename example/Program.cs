@@ -5,6 +5,7 @@ using Core.Protobuf.CId.Messages;
 using Core.Protobuf.Common;
 using Core.Protobuf.JavaMirror.Messages;
 using Core.Protobuf.Server.Common;
+using Core.Protobuf.Social;
 using ProtoBuf;
 
 namespace Core.Protobuf.Example
@@ -22,6 +23,7 @@ namespace Core.Protobuf.Example
             new CIDMessagesMapModule(),
             new HubCloudMessagesMapModule(),
             new JMMessagesMapModule(),
+            new SocialMessagesMapModule(),
         };
 
         public static void Main()
@@ -36,6 +38,7 @@ namespace Core.Protobuf.Example
                 new ProtoCHAppendPreferenceReq { Name = "layout", Value = "dark" },
                 new ProtoHubCloudGetReq { Key = "watchlist-1" },
                 new ProtoCHDeleteStrategyProviderReq { StrategyProviderId = 77 },
+                new ProtoSLProfileReq { UserId = 12, NickName = "alpha" },
             };
             foreach (var message in messages)
             {
