@@ -40,8 +40,13 @@ namespace Core.Protobuf.Tests
         }
 
         [Fact]
-        public void NextCursorIsNullUntilSet()
+        public void PagingThroughCursors()
         {
+            IPagedRequest request = new ProtoCIDManagerCtidListReq { Cursor = 40, Limit = 20 };
+            var readRequest = Frames.RoundTrip((ProtoCIDManagerCtidListReq)request);
+            Assert.Equal(40, readRequest.Cursor);
+            Assert.Equal(20, readRequest.Limit);
+
             IPagedResponse<ProtoCIDCtid> response = new ProtoCIDManagerCtidListRes();
             Assert.Null(response.NextCursor);
 
