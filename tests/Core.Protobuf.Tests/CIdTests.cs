@@ -61,6 +61,8 @@ namespace Core.Protobuf.Tests
             var preference = new ProtoCHAppendPreferenceReq { Name = "layout", Value = new string('x', 150) };
 
             Assert.Equal("ProtoCIDBrokerOneTimeTokenAuthCtidRes {Profile:null, ReconnectToken:***}", new ProtoLogBuilder().Build(auth));
+            Assert.Equal("ProtoCHManagerTokenAuthReq {AuthToken:***, Environment:demo, PlantId:p1}",
+                new ProtoLogBuilder().Build(new ProtoCHManagerTokenAuthReq { AuthToken = "manager-token", Environment = "demo", PlantId = "p1" }));
             Assert.Equal("ProtoCHAppendPreferenceReq {Name:layout, Value:" + new string('x', 100) + "}", new ProtoLogBuilder().Build(preference));
         }
     }

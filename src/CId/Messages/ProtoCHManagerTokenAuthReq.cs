@@ -60,12 +60,12 @@ namespace Core.Protobuf.CId.Messages
         uint global::Core.Protobuf.Common.IHasPayloadType.PayloadType => (uint)PayloadType;
 
         /// <summary>
-        /// Writes the auth token into the log verbatim, together with the plant id and environment.
+        /// Writes the auth token into the log masked, together with the plant id and environment.
         /// </summary>
         public void Log(IProtoLogBuilder protoLogger)
         {
 			protoLogger
-				.Property(AuthToken, nameof(AuthToken))
+				.Property(AuthToken == null ? null : "***", nameof(AuthToken))
 				.Property(Environment, nameof(Environment))
 				.Property(PlantId, nameof(PlantId))
 				;
