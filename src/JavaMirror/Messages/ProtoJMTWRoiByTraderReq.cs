@@ -71,7 +71,7 @@ namespace Core.Protobuf.JavaMirror.Messages {
     public void Log(IProtoLogBuilder protoLogger) {
       protoLogger
         .ListProperty(Trader, @"Trader", ListPropertyOptions.LogAll)
-        .Property(SharingCode, ShouldSerializeSharingCode(), @"SharingCode")
+        .Property(SharingCode.Length == 0 ? SharingCode : "***", ShouldSerializeSharingCode(), @"SharingCode")
         .TimestampProperty(ToTimestamp, ShouldSerializeToTimestamp(), @"ToTimestamp")
         .TimestampProperty(FromTimestamp, @"FromTimestamp");
     }
