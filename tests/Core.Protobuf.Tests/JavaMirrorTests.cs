@@ -29,5 +29,13 @@ namespace Core.Protobuf.Tests
             Assert.StartsWith("ProtoJMProviderStatisticsRes {Statistic:[", withTestTools);
             Assert.Equal(2, withTestTools.Split(nameof(ProtoJMTraderStatistics)).Length - 1);
         }
+
+        [Fact]
+        public void ManagerTokenAuthRequestLogsItsTokenMasked()
+        {
+            var request = new ProtoJMManagerTokenAuthReq { AuthToken = "manager-token", Environment = "demo", PlantId = "p1" };
+
+            Assert.Equal("ProtoJMManagerTokenAuthReq {AuthToken:***, Environment:demo, PlantId:p1}", new ProtoLogBuilder().Build(request));
+        }
     }
 }

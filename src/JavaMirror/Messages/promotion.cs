@@ -61,7 +61,7 @@ namespace Core.Protobuf.JavaMirror.Messages
     uint IHasPayloadType.PayloadType => (uint) PayloadType;
 
     public void Log(IProtoLogBuilder protoLogger) => protoLogger
-			.Property(AuthToken, nameof(AuthToken))
+			.SecureProperty(AuthToken, nameof(AuthToken))
 			.Property(Environment, nameof(Environment))
 			.Property(PlantId, nameof(PlantId));
   }
