@@ -66,6 +66,13 @@ namespace Core.Protobuf.Tests
         }
 
         [Fact]
+        public void AuthTokensAreMaskedInTheLog()
+        {
+            Assert.Equal("ProtoGetAuthTokenRes {Token:***}", new ProtoLogBuilder().Build(new ProtoGetAuthTokenRes { Token = "reply-token" }));
+            Assert.Equal("ProtoMarketDataAuthReq {Token:***}", new ProtoLogBuilder().Build(new ProtoMarketDataAuthReq { Token = "market-token" }));
+        }
+
+        [Fact]
         public void ExecutionEventUpdateTimeAndPartialFill()
         {
             var execution = new ProtoExecutionEvent { Order = Order(7, 100), Position = new ProtoPosition() };

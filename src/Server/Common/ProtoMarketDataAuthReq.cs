@@ -35,10 +35,10 @@ namespace Core.Protobuf.Server.Common
 		#region Logging
 
 		/// <summary>
-		/// The token is written to the log unmasked, through Property.
+		/// The token is written to the log masked, through Property.
 		/// </summary>
 		public void Log(IProtoLogBuilder protoLogger)
-			=> protoLogger.Property(Token, nameof(Token));
+			=> protoLogger.Property(Token == null ? null : "***", nameof(Token));
 
 		#endregion
 	}
