@@ -76,12 +76,12 @@ namespace Core.Protobuf.Social
     public string Key { get; set; }
 
     /// <summary>
-    /// The key is logged with the plain Property call, not SecureProperty, so its value shows up in
+    /// The key is logged with the SecureProperty call, not plain Property, so its value is masked in
     /// the logs.
     /// </summary>
     void ILoggableProtoObject.Log(IProtoLogBuilder builder) {
       builder
-      .Property(Key, "Key");
+      .SecureProperty(Key, "Key");
     }
 
     uint IHasPayloadType.PayloadType => checked((uint) (int) PayloadType);

@@ -1,3 +1,4 @@
+using Core.Protobuf.Common;
 using Core.Protobuf.Social;
 using Xunit;
 
@@ -16,6 +17,12 @@ namespace Core.Protobuf.Tests
             Assert.Equal(12, decoded.UserId);
             Assert.Equal("alpha", decoded.NickName);
             Assert.Null(new SocialModelMessagesMapModule().TryGetProtoTypeFor((uint)ProtoSocialPayloadType.PROTO_SL_PROFILE_REQ));
+        }
+
+        [Fact]
+        public void AlgoKeyIsMaskedInTheLog()
+        {
+            Assert.Equal("ProtoSLAlgoKeyRes {Key:***}", new ProtoLogBuilder().Build(new ProtoSLAlgoKeyRes { Key = "algo-key" }));
         }
     }
 }
