@@ -63,6 +63,7 @@ namespace Core.Protobuf.Tests
             Assert.Equal("ProtoCIDBrokerOneTimeTokenAuthCtidRes {Profile:null, ReconnectToken:***}", new ProtoLogBuilder().Build(auth));
             Assert.Equal("ProtoCHManagerTokenAuthReq {AuthToken:***, Environment:demo, PlantId:p1}",
                 new ProtoLogBuilder().Build(new ProtoCHManagerTokenAuthReq { AuthToken = "manager-token", Environment = "demo", PlantId = "p1" }));
+            Assert.Equal("ProtoCHGetTraderAccountAuthTokenRes {AuthToken:***}", new ProtoLogBuilder().Build(new ProtoCHGetTraderAccountAuthTokenRes { AuthToken = "account-token" }));
             Assert.Equal("ProtoCHAppendPreferenceReq {Name:layout, Value:" + new string('x', 100) + "}", new ProtoLogBuilder().Build(preference));
         }
     }

@@ -30,7 +30,7 @@ namespace Core.Protobuf.CId.Messages
     public void Log(IProtoLogBuilder protoLogger)
     {
       protoLogger
-        .Property(AuthToken, "AuthToken")
+        .SecureProperty(AuthToken, "AuthToken")
       ;
     }
   }
