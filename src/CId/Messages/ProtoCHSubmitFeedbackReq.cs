@@ -79,7 +79,7 @@ namespace Core.Protobuf.CId.Messages
     /// <summary>
     /// Clearing to null makes the getter return "" and drops field 6 from the wire.
     /// </summary>
-    public void ResetBrokerName() => this.__pbn__BrokerName = (string) null;
+    public void ResetBrokerName() => this.__pbn__BrokerName = null;
 
     uint IHasPayloadType.PayloadType => (uint) this.PayloadType;
   }

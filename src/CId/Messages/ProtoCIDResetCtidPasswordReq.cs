@@ -61,7 +61,7 @@ namespace Core.Protobuf.CId.Messages
         public void ResetSpecificBrokerName()
         {
             // Going back to null, not to an empty string, is what drops the field from the wire.
-            this.__pbn__SpecificBrokerName = (string) null;
+            this.__pbn__SpecificBrokerName = null;
         }
 
         uint IHasPayloadType.PayloadType => (uint) this.PayloadType;

@@ -86,7 +86,7 @@ namespace Core.Protobuf.JavaMirror.Messages
 
     public void ResetSharingCode()
     {
-      this.__pbn__SharingCode = (string) null;
+      this.__pbn__SharingCode = null;
     }
 
     void ILoggableProtoObject.Log(IProtoLogBuilder builder)

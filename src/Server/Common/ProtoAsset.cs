@@ -52,7 +52,7 @@ namespace Core.Protobuf.Server.Common
 
     public bool ShouldSerializeDisplayName() => this.__pbn__DisplayName != null;
 
-    public void ResetDisplayName() => this.__pbn__DisplayName = (string) null;
+    public void ResetDisplayName() => this.__pbn__DisplayName = null;
 
     [ProtoMember(8, Name = "major", IsRequired = false)]
     public bool Major
@@ -89,7 +89,7 @@ namespace Core.Protobuf.Server.Common
 
     public bool ShouldSerializeCalendarAlias() => this.__pbn__CalendarAlias != null;
 
-    public void ResetCalendarAlias() => this.__pbn__CalendarAlias = (string) null;
+    public void ResetCalendarAlias() => this.__pbn__CalendarAlias = null;
 
     void ILoggableProtoObject.Log(IProtoLogBuilder builder)
     {

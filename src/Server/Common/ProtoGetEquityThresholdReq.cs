@@ -50,7 +50,7 @@ namespace Core.Protobuf.Server.Common
     /// <summary>
     /// Clearing to null brings back the "default" reading and leaves the field off the wire.
     /// </summary>
-    public void ResetThresholdId() => this.__pbn__ThresholdId = (string) null;
+    public void ResetThresholdId() => this.__pbn__ThresholdId = null;
         void ILoggableProtoObject.Log(IProtoLogBuilder builder) {
             builder.Property(ThresholdId, ShouldSerializeThresholdId(), nameof(ThresholdId));
             builder.Property(TraderId, nameof(TraderId));

@@ -86,7 +86,7 @@ namespace Core.Protobuf.Server.Common
     /// <summary>
     /// Setting the property to null also leaves it unset, the same as calling this.
     /// </summary>
-    public void ResetMessageString() => this.__pbn__MessageString = (string) null;
+    public void ResetMessageString() => this.__pbn__MessageString = null;
 
     [ProtoMember(11, Name = "orderId", IsRequired = false)]
     public long OrderId

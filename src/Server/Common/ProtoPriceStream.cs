@@ -38,7 +38,7 @@ namespace Core.Protobuf.Server.Common
 
     public bool ShouldSerializeDescription() => this.__pbn__Description != null;
 
-    public void ResetDescription() => this.__pbn__Description = (string) null;
+    public void ResetDescription() => this.__pbn__Description = null;
 
     [ProtoMember(4, Name = "deleted", IsRequired = false)]
     public bool Deleted
