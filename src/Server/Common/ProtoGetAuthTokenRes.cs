@@ -39,10 +39,10 @@ namespace Core.Protobuf.Server.Common
 		#region Logging
 
 		/// <summary>
-		/// The token is written to the log masked, through Property.
+		/// The token is written to the log masked, through SecureProperty.
 		/// </summary>
 		public void Log(IProtoLogBuilder protoLogger)
-			=> protoLogger.Property("***", nameof(Token));
+			=> protoLogger.SecureProperty(Token, nameof(Token));
 
 		#endregion
 	}
