@@ -27,6 +27,7 @@ namespace Core.Protobuf.Tests
             Assert.False(read.Order[0].ShouldSerializeLimitPrice());
             Assert.Equal(1.5, read.Order[1].LimitPrice);
             Assert.Equal(1000, read.Order[1].UtcLastUpdateTimestamp);
+            Assert.NotNull(Frames.RoundTrip(new ProtoSymbolChangedEvent { Symbol = new ProtoSymbol() }).Symbol);
         }
 
         [Fact]

@@ -537,5 +537,6 @@ namespace Core.Protobuf.Server.Common
         PROTO_XGET_ACCOUNT_HISTORY_RES = 624,
         PROTO_X_TIME_REQ = 625,
         PROTO_X_TIME_RES = 626,
+        PROTO_SYMBOL_CHANGED_EVENT = 627,
     }
 }
